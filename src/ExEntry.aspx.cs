@@ -185,10 +185,14 @@ public partial class ExEntry : FT.BasePage
                 txtPriceTick.Value = string.Empty;
 
                 // The comparison is case-sensitive and exact after trimming, so only "NCDEX" loads
-                // warehouses.
+                // warehouses and unlocks the fields that an earlier contract may have locked.
                 if (hidExchange.Value.Trim().Equals("NCDEX"))
                 {
                     LoadWarehouse();
+                    ddlWareHouseLocation.Disabled = false;
+                    txtClientId.Disabled = false;
+                    txtTMId.Disabled = false;
+                    txtParticipantID.Disabled = false;
                 }
                 else
                 {
