@@ -97,6 +97,6 @@ async function pick(page, symbol, text = symbol) {
 }
 
 module.exports = {
-  BASE, PAGE, WEB_CONFIG, SEGMENT, newUserId, signIn, getPage, field, disabled, options, postBack, reply,
+  BASE, WEB_CONFIG, SEGMENT, newUserId, signIn, getPage, field, disabled, options, postBack, reply,
   addWarehouses, logSize, logSince, launch, openSignedIn, pick,
 };
