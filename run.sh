@@ -25,10 +25,11 @@ start() {
     echo $! >"$RUN/mono.pid"
     nginx -p "$ROOT" -c conf/nginx.conf
     for _ in $(seq 120); do
-        curl -sf -o /dev/null "$URL/SignIn.aspx" && break
+        curl -sf -o /dev/null "$URL/SignIn.aspx" && { echo "Ex Entry is up: sign in at $URL/SignIn.aspx"; return; }
         sleep 1
     done
-    echo "Ex Entry is up: sign in at $URL/SignIn.aspx"
+    echo "Ex Entry did not start: see $RUN/mono.log" >&2
+    exit 1
 }
 
 stop() {
