@@ -42,15 +42,16 @@ test('Submit sends the request and answers with its order numbers', async () => 
   assert.match(await submit(page, '10'), /accepted\. Gateway order no \d+, exchange order no \d+/);
 });
 
+// NIFTY follows an NCDEX contract, whose warehouses its locked list still holds: it is sent with none.
 test('Ex Book lists the user\'s requests', async () => {
   const page = await h.openSignedIn(browser);
-  await h.pick(page, 'NIFTY', 'CE');
-  await submit(page, '150');
   await h.pick(page, 'GUARSEED10');
   await page.selectOption('#ddlWareHouseLocation', 'Jodhpur');
   await submit(page, '20');
+  await h.pick(page, 'NIFTY', 'CE');
+  await submit(page, '150');
   assert.deepEqual((await bookRows(page)).map(r => r.slice(3)),
-    [['NIFTY', 'OPTIDX', '150', '', 'Open'], ['GUARSEED10', 'FUTCOM', '20', 'Jodhpur', 'Open']]);
+    [['GUARSEED10', 'FUTCOM', '20', 'Jodhpur', 'Open'], ['NIFTY', 'OPTIDX', '150', '', 'Open']]);
 });
 
 test('Modify changes the quantity of a request opened from the book', async () => {

@@ -4,6 +4,12 @@ function GetField(strId) {
     return document.getElementById(strId);
 }
 
+// A delivery field's value for Submit and Modify; a disabled one is sent empty, as a browser leaves
+// a disabled field out of a form.
+function DeliveryValue(strId) {
+    return GetField(strId).disabled ? "" : GetField(strId).value;
+}
+
 // Clear: empties the contract fields, the quantity and the warehouse list. The button posts the
 // page next; disabled fields are not posted, so they are enabled to post their empty values, and
 // the emptied hdnConcatValues keeps the server from filling them again.
@@ -47,9 +53,9 @@ function SubmitOrder() {
         symbol: GetField("txtSymbol").value, token: GetField("txtToken").value,
         expDate: GetField("txtExpDate").value, strikePrice: GetField("txtStrPrice").value,
         optType: GetField("txtOptType").value, marketLot: GetField("txtMarketLot").value,
-        qty: GetField("txtQty").value, warehouse: GetField("ddlWareHouseLocation").value,
-        clientId: GetField("txtClientId").value, tmId: GetField("txtTMId").value,
-        participantId: GetField("txtParticipantID").value
+        qty: GetField("txtQty").value, warehouse: DeliveryValue("ddlWareHouseLocation"),
+        clientId: DeliveryValue("txtClientId"), tmId: DeliveryValue("txtTMId"),
+        participantId: DeliveryValue("txtParticipantID")
     }));
 }
 
@@ -65,9 +71,9 @@ function ModifyOrder() {
     alert(SendToTradingServer({
         action: "modify", userId: sUserId,
         gOrdNo: GetField("hidGOrdNo").value, exOrdNo: GetField("hidExOrdNo").value,
-        qty: GetField("txtQty").value, warehouse: GetField("ddlWareHouseLocation").value,
-        clientId: GetField("txtClientId").value, tmId: GetField("txtTMId").value,
-        participantId: GetField("txtParticipantID").value
+        qty: GetField("txtQty").value, warehouse: DeliveryValue("ddlWareHouseLocation"),
+        clientId: DeliveryValue("txtClientId"), tmId: DeliveryValue("txtTMId"),
+        participantId: DeliveryValue("txtParticipantID")
     }));
 }
 
