@@ -28,6 +28,19 @@ public partial class ExEntry : FT.BasePage
             if (objUser != null)
                 sUserId = objUser.UserId;
 
+            // The presence of strGtOrdNo alone selects modify mode, and it is checked on every
+            // request.
+            if (Request.QueryString["strGtOrdNo"] != null)
+            {
+                pnlAdd.Visible = false;
+                pnlModify.Visible = true;
+            }
+            else
+            {
+                pnlAdd.Visible = true;
+                pnlModify.Visible = false;
+            }
+
             // Exchange list and permission flags are built only on the first request; on postback
             // they come back from view state and the hidden fields instead.
             if (!this.Page.IsPostBack)
@@ -57,20 +70,10 @@ public partial class ExEntry : FT.BasePage
                 LoadFromSL();
             }
 
-            // The presence of strGtOrdNo alone selects modify mode, and it is checked on every
-            // request, so LoadExEntry runs again on each postback of a modify page. It runs after
-            // LoadExchange has filled the exchange list, so the Ex Type it selects is in the list.
+            // LoadExEntry runs again on each postback of a modify page. It runs after LoadExchange
+            // has filled the exchange list, so the Ex Type it selects is in the list.
             if (Request.QueryString["strGtOrdNo"] != null)
-            {
                 LoadExEntry();
-                pnlAdd.Visible = false;
-                pnlModify.Visible = true;
-            }
-            else
-            {
-                pnlAdd.Visible = true;
-                pnlModify.Visible = false;
-            }
         }
         catch (Exception ex)
         {

@@ -22,6 +22,7 @@ test('a failure in the page is written to the error log', async () => {
   const size = h.logSize();
   const page = await h.getPage(null);
   assert.deepEqual(h.options(page, 'ddlExchange'), []);
+  assert.doesNotMatch(page.html, /id="btnModify"/);
   const log = h.logSince(size);
   assert.match(log, /ExEntry\.aspx Page_Load: /);
   assert.doesNotMatch(log, /\bat ExEntry\.Page_Load/);
