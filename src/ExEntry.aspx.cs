@@ -89,13 +89,13 @@ public partial class ExEntry : FT.BasePage
         {
             ListItem value;
             //for Equity
-            if (hidNSEEQ.Value.ToString().Trim().ToUpper().Equals("ON") || hidBSEEQ.Value.ToString().Trim().ToUpper().Equals("ON"))
+            if (hidNSEEQ.Value.Trim().ToUpper().Equals("ON") || hidBSEEQ.Value.Trim().ToUpper().Equals("ON"))
             {
                 value = new ListItem("Ex", Exchange.NSEEQ.GetHashCode().ToString());
                 ddlExchange.Items.Add(value);
             }
             //For NCD
-            if (hidNCDEXFUT.Value.ToString().Trim().ToUpper().Equals("ON"))
+            if (hidNCDEXFUT.Value.Trim().ToUpper().Equals("ON"))
             {
                 value = new ListItem("DEx", "0");
                 ddlExchange.Items.Add(value);
@@ -147,7 +147,7 @@ public partial class ExEntry : FT.BasePage
             ddlExchange.Disabled = true;
             // Only FUTCOM orders keep the warehouse and participant fields editable; every other
             // instrument leaves them disabled from the start of this method.
-            if (txtInstrument.Value.ToString().Trim().ToUpper().Equals("FUTCOM"))
+            if (txtInstrument.Value.Trim().ToUpper().Equals("FUTCOM"))
             {
                 ddlWareHouseLocation.Disabled = false;
                 txtClientId.Disabled = false;
@@ -168,12 +168,12 @@ public partial class ExEntry : FT.BasePage
         {
             ddlExchange.Disabled = false;
 
-            string strValues = hdnConcatValues.Value.ToString().Trim();
+            string strValues = hdnConcatValues.Value.Trim();
             if (strValues.Length > 0)
             {
                 // Fields are pipe-separated; FindValue looks each one up by the numeric value of
                 // its ReplyField member.
-                string[] concatStr = strValues.Split(Convert.ToChar("|"));
+                string[] concatStr = strValues.Split('|');
 
                 hidExchange.Value = CommonMethods.FindValue(concatStr, ReplyField.MDGExchangeSeg.GetHashCode().ToString());
                 txtInstrument.Value = CommonMethods.FindValue(concatStr, ReplyField.MDGINSTRUMENTTYPE.GetHashCode().ToString());
@@ -233,7 +233,7 @@ public partial class ExEntry : FT.BasePage
             // Any instrument other than FUTCOM or SPOT falls back to the FNO segment.
             int intSegment = (int)Segments.FNO;
             // An empty instrument skips the lookup and leaves the warehouse list unchanged.
-            if (strInstType.ToString() != "")
+            if (strInstType != "")
             {
                 if (strInstType.ToUpper().Equals("FUTCOM"))
                     intSegment = (int)Segments.FUTCOM;
